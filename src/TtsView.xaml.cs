@@ -93,7 +93,13 @@ namespace DranoTix.View
 
 		protected override void OnMouseMove(MouseEventArgs e)
 		{
+			if (!_canDrag) return;
 
+			// Moves the player by the pointer's screen movement since the anchor.
+			var position = PointToScreen(e.GetPosition(this));
+			_owner.Left += position.X - _anchorPoint.X;
+			_owner.Top += position.Y - _anchorPoint.Y;
+			_anchorPoint = position;
 		}
 
 		#region Manage child windows
@@ -152,6 +158,15 @@ namespace DranoTix.View
 	
 		private void Owner_Closing(object sender, CancelEventArgs e)
 		{
+			// The player closes with the host; until then closing only hides it, so Show works again.
+			e.Cancel = true;
+			_owner.Hide();
+		}
+
+		private void SettingsButton_OnClick(object sender, RoutedEventArgs e)
+		{
+			// Owned by the player, so MonitorOwnedWindows sees it.
+			new SettingsWindow { Owner = _owner }.Show();
 		}
 				
 		private void TopLevelControl_MouseEnter(object sender, MouseEventArgs e)
