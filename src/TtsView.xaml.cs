@@ -62,7 +62,7 @@ namespace DranoTix.View
 				}
 			}
 			//put the TTS window at the middle of the multi-lines editor at the start of the app
-			InitializeWindowPostitionOnScreen();
+			InitializeWindowPositionOnScreen();
 		}
 
 		/// <summary>
@@ -84,7 +84,7 @@ namespace DranoTix.View
 		/// Needs _owner and _screen from MainWindow_Loaded; for example, bounds 0..1920 and width
 		/// 600 give Left 660.
 		/// </summary>
-		public void InitializeWindowPostitionOnScreen()
+		public void InitializeWindowPositionOnScreen()
 		{
 			_owner.Left = (_screen.Bounds.Left + _screen.Bounds.Right) / 2 - _owner.Width / 2;
 			_owner.Top = 0;
