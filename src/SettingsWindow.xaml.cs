@@ -17,18 +17,18 @@ namespace DranoTix.View
 		{
 			// Removed at once so the centring runs only on the first load.
 			Loaded -= SettingsWindow_Loaded;
-			var owner = Window.GetWindow(sender as DependencyObject);
+			var window = Window.GetWindow(sender as DependencyObject);
 
-			if (owner != null)
+			if (window != null)
 			{
-				var nativeValue = Process.GetCurrentProcess().MainWindowHandle;
+				var mainWindowHandle = Process.GetCurrentProcess().MainWindowHandle;
 
-				var screen = Screen.FromHandle(nativeValue);
+				var screen = Screen.FromHandle(mainWindowHandle);
 
 				// Centres on the editor's screen; for example, bounds 0..1920 and width 400 give
 				// Left 760.
-				owner.Left = (screen.Bounds.Left + screen.Bounds.Right) / 2 - owner.Width / 2;
-				owner.Top = (screen.Bounds.Top + screen.Bounds.Bottom) / 2 - owner.Height / 2;
+				window.Left = (screen.Bounds.Left + screen.Bounds.Right) / 2 - window.Width / 2;
+				window.Top = (screen.Bounds.Top + screen.Bounds.Bottom) / 2 - window.Height / 2;
 			}
 		}
 	}

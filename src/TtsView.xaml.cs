@@ -47,15 +47,15 @@ namespace DranoTix.View
 
 				// The editor's main window decides which screen the player uses and whose resizes
 				// it follows.
-				var nativeValue = Process.GetCurrentProcess().MainWindowHandle;
+				var mainWindowHandle = Process.GetCurrentProcess().MainWindowHandle;
 				var allForms = Application.OpenForms;
 
-				_screen = Screen.FromHandle(nativeValue);
+				_screen = Screen.FromHandle(mainWindowHandle);
 
 				foreach (var form in allForms)
 				{
 					// Only the form that owns the main window handle is watched.
-					if (form is Form studioForm && studioForm.Handle.Equals(nativeValue))
+					if (form is Form studioForm && studioForm.Handle.Equals(mainWindowHandle))
 					{
 						studioForm.Resize += StudioForm_Resize;
 					}
