@@ -48,11 +48,10 @@ namespace DranoTix.View
 				// The editor's main window decides which screen the player uses and whose resizes
 				// it follows.
 				var mainWindowHandle = Process.GetCurrentProcess().MainWindowHandle;
-				var allForms = Application.OpenForms;
 
 				_screen = Screen.FromHandle(mainWindowHandle);
 
-				foreach (var form in allForms)
+				foreach (var form in Application.OpenForms)
 				{
 					// Only the form that owns the main window handle is watched.
 					if (form is Form studioForm && studioForm.Handle.Equals(mainWindowHandle))
@@ -197,10 +196,9 @@ namespace DranoTix.View
 		private void BorderControl_OnMouseLeave(object sender, MouseEventArgs e)
 		{
 			//check if the ratio window is open at the moment when the mouse is leaving the TTS view
-			var ratioOpen = RatioMenu.IsOpen;
 			// Collapsing BorderControl while the popup is open would hide the ratio button the
 			// popup belongs to.
-			if (ratioOpen)
+			if (RatioMenu.IsOpen)
 			{
 				BorderControl.Visibility = Visibility.Visible; //show the full size view if the ratio control is open
 				SmallBorder.Visibility = Visibility.Collapsed;
